@@ -1,3 +1,5 @@
+using System;
+
 namespace ReadOnly
 {
     class Program
@@ -15,6 +17,8 @@ namespace ReadOnly
             TestClass tc2 = new TestClass();
             TestClass tc3 = new TestClass();
             TestClass tc4 = new TestClass();
+            Console.WriteLine("IDs {0} {1} {2} {3}, x = {4}, Dro = {5}",
+                              tc1.ObjectID, tc2.ObjectID, tc3.ObjectID, tc4.ObjectID, x, TestClass.Dro);
         }
     }
 

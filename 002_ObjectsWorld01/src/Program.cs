@@ -1,3 +1,5 @@
+using System;
+
 namespace ObjectsWorld_01
 {
     class Program
@@ -15,6 +17,7 @@ namespace ObjectsWorld_01
             for(int D = 30; D < 200; D= D +2)
             {
                 long colvo = W.CountPerspectiv(D);
+                Console.WriteLine("Day {0}: income {1}, Edam OK {2}", D, colvo, W.OK_counter);
             }
         }        
     }

@@ -1,3 +1,5 @@
+using System;
+
 namespace Parameters {
 	class Program {
 		static int D1 = 100, D2 = 200;
@@ -31,6 +33,7 @@ namespace Parameters {
 			t.F7 (s, c);
 			t.F8 (ref s, c);
 			t.F9 (out s, c);
+			Console.WriteLine ("x = {0}, Result = {1}, s = {2} {3}, c = {4} {5}", x, Result, s.I, s.D, c.I, c.D);
 		}
 	}
 

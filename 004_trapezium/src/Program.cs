@@ -60,6 +60,8 @@ namespace trapezium
                 err1 = Math.Abs(result1 - resultPrev1);
                 err2 = Math.Abs(result2 - resultPrev2);
                 err3 = Math.Abs(result3 - resultPrev3);
+                Console.WriteLine("N = {0}: results {1}, {2}, {3}; errors {4}, {5}, {6}",
+                                  N, result1, result2, result3, err1, err2, err3);
             }
         }
     }
