@@ -1,4 +1,3 @@
-using System;
 using trapezium;
 using Xunit;
 

@@ -43,13 +43,16 @@ public class WarehouseTests
         Parmesan full = Parmesan(25, 35);
         Assert.Equal(Sort.super, full.sort);
         Assert.Equal(375000, full.price);
-        Assert.Equal(Sort.normal, Parmesan(23, 35).sort);
-        Assert.Equal(310500, Parmesan(23, 35).price);
+        Parmesan light = Parmesan(23, 35);
+        Assert.Equal(Sort.normal, light.sort);
+        Assert.Equal(310500, light.price);
         Assert.Equal(337500, Parmesan(25, 32).price);
-        Assert.Equal(Sort.noncondition, Parmesan(23, 32).sort);
-        Assert.Equal(103500, Parmesan(23, 32).price);
-        Assert.Equal(Sort.garbage, Parmesan(25, 35, Taste.edam).sort);
-        Assert.Equal(0, Parmesan(25, 35, Taste.edam).price);
+        Parmesan lightAndNarrow = Parmesan(23, 32);
+        Assert.Equal(Sort.noncondition, lightAndNarrow.sort);
+        Assert.Equal(103500, lightAndNarrow.price);
+        Parmesan wrongTaste = Parmesan(25, 35, Taste.edam);
+        Assert.Equal(Sort.garbage, wrongTaste.sort);
+        Assert.Equal(0, wrongTaste.price);
         Assert.Equal(0, Parmesan(25, 35, Taste.parmesan, Color.white).price);
 
         Assert.Equal(12000, new Edam(8, new Size(22, 25, 30), 0, Taste.edam, Color.yellow).price);
