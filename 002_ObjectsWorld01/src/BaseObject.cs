@@ -27,12 +27,12 @@ namespace ObjectsWorld_01
         {
 
         }
-        public void SetParameters(double realWeight, Size reаlSize, 
+        public void SetParameters(double realWeight, Size realSize, 
                                   int thisDate,
                                   Taste taste, Color color)
         {
             weight = realWeight;
-            size = reаlSize;
+            size = realSize;
             productionDate = thisDate;
             this.taste = taste;
             this.color = color;

@@ -12,18 +12,18 @@ namespace ObjectsWorld_01
         /// Underweight and undersize each drop the grade one step from super; both together give
         /// noncondition, and a wrong taste or colour overrides either to garbage.
         /// </summary>
-        public void FirstTesting(double realWeight, Size reаlSize,
+        public void FirstTesting(double realWeight, Size realSize,
                                 int thisDate,
                                 Taste taste, Color color,
                                 double minWeight, Size minSize,
                                 Taste must_be_taste, Color must_be_color)
         {
-            SetParameters(realWeight, reаlSize, thisDate, taste, color);
+            SetParameters(realWeight, realSize, thisDate, taste, color);
             if (realWeight < minWeight)
                 sort = sort - 1;
-            if (reаlSize.W < minSize.W ||
-                reаlSize.L < minSize.L ||
-                reаlSize.H < minSize.H)
+            if (realSize.W < minSize.W ||
+                realSize.L < minSize.L ||
+                realSize.H < minSize.H)
                 sort = sort - 1;
             if (taste != must_be_taste)
                 sort = Sort.garbage;

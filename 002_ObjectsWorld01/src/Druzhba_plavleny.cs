@@ -13,21 +13,21 @@ namespace ObjectsWorld_01
         public static int price_of_Kg = 1000;
 
 
-        public Druzhba_plavleny(double realWeight, Size reаlSize,
+        public Druzhba_plavleny(double realWeight, Size realSize,
                         int thisDate,
                         Taste taste, Color color) : base()
         {
             // Overload with five arguments; it grades from normal downward and ignores taste and
             // size.
-            FirstTesting(realWeight, reаlSize, thisDate, taste, color);
+            FirstTesting(realWeight, realSize, thisDate, taste, color);
             SetPrice(price_of_Kg);
             counter++;
         }
-        public virtual void FirstTesting(double realWeight, Size reаlSize,
+        public virtual void FirstTesting(double realWeight, Size realSize,
                                 int thisDate,
                                 Taste taste, Color color)
         {
-            SetParameters(realWeight, reаlSize, thisDate, taste, color);
+            SetParameters(realWeight, realSize, thisDate, taste, color);
             sort = Sort.normal;
             if (realWeight < minWeight)
                 sort = sort - 1;

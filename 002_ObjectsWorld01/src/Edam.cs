@@ -17,10 +17,10 @@ namespace ObjectsWorld_01
         public static int price_of_Kg = 5000;
         public static int counter = 0;
 
-        public Edam(double realWeight, Size reаlSize, int thisDate,
+        public Edam(double realWeight, Size realSize, int thisDate,
                     Taste taste, Color color) : base ()
         {
-            FirstTesting(realWeight, reаlSize, thisDate, taste, color, minWeight, minSize, must_be_taste, must_be_color);
+            FirstTesting(realWeight, realSize, thisDate, taste, color, minWeight, minSize, must_be_taste, must_be_color);
 
             SetPrice(price_of_Kg);
             counter++;

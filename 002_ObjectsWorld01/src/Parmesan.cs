@@ -16,11 +16,11 @@ namespace ObjectsWorld_01
         public static int price_of_Kg = 15000;
         public static int counter = 0;
 
-        public Parmesan(double realWeight, Size reаlSize,
+        public Parmesan(double realWeight, Size realSize,
                         int thisDate,
                         Taste taste, Color color) : base ()
         {
-            FirstTesting(realWeight, reаlSize, thisDate, taste, color, minWeight, minSize, must_be_taste, must_be_color);
+            FirstTesting(realWeight, realSize, thisDate, taste, color, minWeight, minSize, must_be_taste, must_be_color);
 
             SetPrice(price_of_Kg);
             counter++;
