@@ -11,8 +11,8 @@ namespace ObjectsWorld_01
         {
             // Casting Ticks to int keeps only the low 32 bits and can be negative; Random accepts
             // any int seed.
-            int seconds = (int)DateTime.Now.Ticks;
-            Random R = new Random(seconds);
+            int seed = (int)DateTime.Now.Ticks;
+            Random R = new Random(seed);
 
 
             for (int i = 0; i < 100; i++)
@@ -31,9 +31,9 @@ namespace ObjectsWorld_01
                 switch (N)
                 {
                     case 0:
-                        int permesan_Weight = 23 + dN;
-                        Size permesan_Size = new Size(32 + Ws, 40, 17);
-                        food = new Parmesan(permesan_Weight, permesan_Size, BaseDate + T, Taste.parmesan, Color.yellow);
+                        int Parmesan_Weight = 23 + dN;
+                        Size Parmesan_Size = new Size(32 + Ws, 40, 17);
+                        food = new Parmesan(Parmesan_Weight, Parmesan_Size, BaseDate + T, Taste.parmesan, Color.yellow);
                         break;
 
                     case 1:
@@ -51,14 +51,14 @@ namespace ObjectsWorld_01
                     case 4:
                     case 5:
                     case 6:
-                        double Cheverlad_g = 1.2;
-                        food = new Cervelat(Cheverlad_g, BaseDate + T, Taste.cervelat, Color.red);
+                        double Cervelat_Kg = 1.2;
+                        food = new Cervelat(Cervelat_Kg, BaseDate + T, Taste.cervelat, Color.red);
                         break;
                     case 7:
                     default:
-                        double Hod_Dog_g = 0.1;
-                        Size Hod_Dog_Size = new Size(6, 10, 2);
-                        food = new Druzhba_plavleny(Hod_Dog_g, Hod_Dog_Size, BaseDate + T, Taste.hot_dog, Color.lightgreen);
+                        double Druzhba_Kg = 0.1;
+                        Size Druzhba_Size = new Size(6, 10, 2);
+                        food = new Druzhba_plavleny(Druzhba_Kg, Druzhba_Size, BaseDate + T, Taste.hot_dog, Color.lightgreen);
                         break;
                 }
                 // Every slot is filled, so CountPerspectiv never meets a null entry.
