@@ -15,7 +15,7 @@ namespace ObjectsWorld_01
             Random R = new Random(seed);
 
 
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < foodList.Length; i++)
             {
                 BaseObject food = null;
                 // N is 0..19, so cases 0 and 1 each fire one time in twenty, salame two in twenty,
